@@ -6,7 +6,8 @@ namespace UnityDemo_ConsoleApplication
     {
         public void Write(string log)
         {
-            // The log text is ignored; only a fixed line is written to the console.
+            // The log text is appended as one line to log.txt in the working folder.
+            System.IO.File.AppendAllText("log.txt", log + Environment.NewLine);
             System.Console.WriteLine("Write log in file.");
         }
     }
